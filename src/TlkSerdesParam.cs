@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+
+namespace Agilent.BasebandStudio.N5103.CommonUtilities
+{
+    //TLK-serdes parameters include base serdes, plus Bitrate,      txDeemphasis amplitude, 
+    //PreEmphasis, Equlization,polarity,PRBSC,TXFault,Rxlos,Rxlol,StartupPhase
+    public enum TlkSerdesParam
+    {
+        /// <summary>
+        /// TLK serdes parameters beyond the base serdes set.
+        /// </summary>
+        BitRate,
+        RXLos,    
+    }
+
+}
