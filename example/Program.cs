@@ -33,6 +33,7 @@ namespace Example
 
 		public static void Main()
 		{
+			Console.WriteLine("CommonUtilities {0}", typeof(Controller).Assembly.GetName().Version);
 			Controller controller = new Controller();
 			UplinkSettings model = new UplinkSettings();
 			controller.ControllerModel = model;

@@ -105,6 +105,12 @@ namespace Agilent.BasebandStudio.N5103.CommonUtilities.Tests
 		}
 
 		[Fact]
+		public void LibraryCarriesItsAppVersion()
+		{
+			Assert.Equal(new Version(1, 3, 6, 0), typeof(Controller).Assembly.GetName().Version);
+		}
+
+		[Fact]
 		public void PostMessageReachesTheSubscriber()
 		{
 			MessageMonitorModel monitor = new MessageMonitorModel();
