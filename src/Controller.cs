@@ -79,8 +79,9 @@ namespace Agilent.BasebandStudio.N5103.CommonUtilities
 			}
 			catch (Exception e)
 			{
-                // The wrapping keeps only the inner message text; the original exception and stack
-                // trace are dropped.
+                // The original exception and its inner exceptions are written to the console; the
+                // wrapping keeps only the message text.
+                DumpException(e);
                 throw new Exception("Controller Failed to import. " + e.Message);
             }
 		}
@@ -128,6 +129,7 @@ namespace Agilent.BasebandStudio.N5103.CommonUtilities
 			}
 			catch (Exception e)
 			{
+                DumpException(e);
                 throw new Exception("Controller Failed to export. " + e.Message);
             }
 		}
