@@ -5,11 +5,11 @@ namespace Agilent.BasebandStudio.N5103.CommonUtilities
 	// These enums are used to specify which parameters of the uplink model have been
 	// changed.
 
+	/// <summary>
+	/// Uplink settings reported through UplinkEventArgs.
+	/// </summary>
     public enum UplinkParam 
 	{
-		/// <summary>
-		/// Uplink settings reported through UplinkEventArgs.
-		/// </summary>
 		OperatingState, 
 		AntennaCarrierID, 
 		FileName, 
